@@ -28,6 +28,7 @@ namespace WcfService1
         /// Answers plain GET requests with a JSON body, so browser scripts can call it without a
         /// SOAP envelope.
         /// </summary>
+        [OperationContract]
         [WebGet(ResponseFormat = WebMessageFormat.Json)]
         public Customer GetCustomer()
         {
